@@ -1673,6 +1673,30 @@ namespace DataAccess
 
         public void Recalc()
         {
+            // Each Calc runs after the ones whose stored results it reads.
+            CalcPartsPerHour_AS();
+            CalcPartsPerHour();
+            CalcOpCostPerPart();
+            CalcBoxesPerPallet();
+            CalcDyeCostPerPart();
+            CalcNaturalResin();
+            CalcOverheadFactor();
+            CalcResinDyePricePerPart();
+            CalcTTLPackagingPiecePerPart();
+            CalcTTLCostPrePartMaterialPackaging();
+            CalcLaborSecondPerPart();
+            CalcLaborTTLPerPart();
+            CalcMoldSetupCost();
+            CalcStartupScrapPrice();
+            CalcCostStartPress();
+            CalcTTLPrePartMaterialPackagingLabor();
+            CalcTTLCostPartAverage();
+            CalcTTLCostRunTarget();
+            CalcTTLCostAvgCycleTime();
+            CalcAfterSetupRunTarget();
+            CalcAfterSetupAvgCycleTime();
+            CalcAfterMaterialsRunTarget();
+            CalcAfterMaterialsAvgCycleTime();
         }
 
         public void CalcOpCostPerPart()
@@ -1683,9 +1707,9 @@ namespace DataAccess
             // gives null.
             var power = hourlyRate / PartsPerHour_AS;
             // The && keeps PartsPerHour_AS.Value from being read when it is null, because power
-            // then has no value. OpCostPerPart falls back to 1 whenever PartsPerHour_AS is null or
-            // not above zero.
-            OpCostPerPart = power.HasValue && PartsPerHour_AS.Value > 0 ? PartsPerHour_AS.Value : 1;
+            // then has no value. OpCostPerPart is the hourly rate over the parts made in an hour,
+            // and falls back to 1 whenever PartsPerHour_AS is null or not above zero.
+            OpCostPerPart = power.HasValue && PartsPerHour_AS.Value > 0 ? power : 1;
         }
 
         public void CalcBoxesPerPallet()

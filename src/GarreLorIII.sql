@@ -1,0 +1,159 @@
+-- The plant's tables as the mappings in this folder name them, for the SQLite file that
+-- stands in for SQL Server (stubs/SqlServerCe). Identity keys are INTEGER PRIMARY KEY.
+
+CREATE TABLE Parts (
+    PartsId INTEGER PRIMARY KEY,
+    PartNumber TEXT NOT NULL,
+    Description TEXT,
+    Price REAL,
+    PressSize INTEGER,
+    PressRate REAL,
+    PressWeight REAL,
+    PressOpCost REAL,
+    OpCostPerPart REAL,
+    BoxesPerPallet INTEGER,
+    BoxSize TEXT,
+    BoxPrice REAL,
+    PartsPerBox INTEGER,
+    PartsPerPallet INTEGER,
+    PricePerBox REAL,
+    DrawingNumber TEXT,
+    DrawingRevision TEXT,
+    DyeColor TEXT,
+    DyeMixRatio REAL,
+    DyeNumber TEXT,
+    DyeVendor TEXT,
+    DyeCostPerLB REAL,
+    DyeCostPerPart REAL,
+    MoldNumber TEXT,
+    MoldSetupTime REAL,
+    MoldSetupCost REAL,
+    StartupScrap REAL,
+    StartupScrapPrice REAL,
+    ResinType TEXT,
+    PartWeight REAL,
+    PartsPerShot INTEGER,
+    ShotWeight REAL,
+    SprueWeight REAL,
+    TargetCycleTime INTEGER,
+    PartsPerHour REAL,
+    NaturalResin REAL,
+    ResinDyePricePerPart REAL,
+    AverageCycleTime_AS REAL,
+    PartsPerHour_AS REAL,
+    MaterialId INTEGER,
+    PackagingPerPart TEXT,
+    AQ41Price REAL,
+    OtherMaterials TEXT,
+    OtherPackaging REAL,
+    MaterialCost REAL,
+    TTLPackagingPiecePerPart REAL,
+    TTLCostPrePartMaterialPackaging REAL,
+    LaborSecondPerPart REAL,
+    LaborTTLPerPart REAL,
+    ShrinkFactor REAL,
+    OverheadFactor REAL,
+    CostStartPress REAL,
+    TTLPrePartMaterialPackagingLabor REAL,
+    TTLCostPartAverage REAL,
+    TTLCostRunTarget REAL,
+    TTLCostAvgCycleTime REAL,
+    AfterSetupRunTarget REAL,
+    AfterSetupAvgCycleTime REAL,
+    AfterMaterialsRunTarget REAL,
+    AfterMaterialsAvgCycleTime REAL
+);
+
+CREATE TABLE WorkOrder (
+    WorkOrderId INTEGER PRIMARY KEY,
+    CustomerId INTEGER NOT NULL,
+    CustomerPO TEXT,
+    ShipToAddress1 TEXT,
+    ShipToAddress2 TEXT,
+    ShipToLocality TEXT,
+    ShipToStateProvince TEXT,
+    ShipToPostalCode TEXT,
+    DateReceived DATETIME NOT NULL,
+    DateDue DATETIME NOT NULL,
+    PartId INTEGER NOT NULL,
+    QuantityOrdered INTEGER NOT NULL,
+    CorrectedQuantity INTEGER,
+    CorrectionDate DATETIME,
+    CorrectionUserId INTEGER,
+    PartsPerShot INTEGER NOT NULL,
+    PartsPerBox INTEGER NOT NULL,
+    ShotsNeeded REAL NOT NULL,
+    BoxesNeeded REAL NOT NULL,
+    PalletsNeeded INTEGER NOT NULL,
+    PressSize TEXT,
+    MoldNumber TEXT,
+    DrawingNumber TEXT,
+    DrawingRevision TEXT,
+    WorkOrderCompleted BOOLEAN NOT NULL
+);
+
+CREATE TABLE MachinePress (
+    PressId INTEGER PRIMARY KEY,
+    MachineNumber TEXT,
+    PressSize INTEGER NOT NULL,
+    PressRate REAL NOT NULL,
+    PressOpCost REAL NOT NULL,
+    IsAutomated BOOLEAN NOT NULL,
+    SortOrder INTEGER NOT NULL
+);
+
+CREATE TABLE MaterialTypes (
+    MaterialId INTEGER PRIMARY KEY,
+    MaterialType TEXT NOT NULL,
+    MaterialVendor TEXT NOT NULL,
+    CostPerLB REAL NOT NULL
+);
+
+CREATE TABLE CustomerParts (
+    CustomerPartsId INTEGER PRIMARY KEY,
+    CustomerId INTEGER NOT NULL,
+    PartsId INTEGER NOT NULL
+);
+
+CREATE TABLE MachineProduction (
+    LogId INTEGER PRIMARY KEY,
+    UserId INTEGER NOT NULL,
+    PartId INTEGER NOT NULL,
+    PressId INTEGER NOT NULL,
+    WorkOrderId INTEGER NOT NULL,
+    Shift INTEGER NOT NULL,
+    EndCount INTEGER NOT NULL,
+    EndPartsInBox INTEGER NOT NULL,
+    EndTime DATETIME,
+    BoxesCompleted INTEGER NOT NULL,
+    StartCount INTEGER NOT NULL,
+    StartPartsInBox INTEGER NOT NULL,
+    StartTime DATETIME,
+    Scratching INTEGER NOT NULL,
+    Short INTEGER NOT NULL,
+    Splay INTEGER NOT NULL,
+    BlackSpecks INTEGER NOT NULL,
+    Discoloration INTEGER NOT NULL,
+    Cracks INTEGER NOT NULL,
+    Other INTEGER NOT NULL,
+    Startup INTEGER NOT NULL
+);
+
+CREATE TABLE Customers (
+    CustomerId INTEGER PRIMARY KEY,
+    Name TEXT NOT NULL
+);
+
+CREATE TABLE ApplicationUsers (
+    UserId INTEGER PRIMARY KEY
+);
+
+CREATE TABLE BoxCount (
+    BoxCountId INTEGER PRIMARY KEY,
+    PressId INTEGER NOT NULL
+);
+
+CREATE TABLE Downtime (
+    DowntimeId INTEGER PRIMARY KEY,
+    PressId INTEGER NOT NULL
+);
