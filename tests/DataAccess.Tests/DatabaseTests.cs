@@ -23,10 +23,10 @@ public class DatabaseTests : IClassFixture<Database>
         return new GarreLorIIIDataContext(DataExtensions.DataContext.Connection.ConnectionString);
     }
 
-    private static Part NewPart(Customer customer, string description)
+    private static Part NewPart(Customer customer, string description, double? price = null, GarreLorIIIDataContext context = null)
     {
-        var part = new Part { PartNumber = description.ToUpperInvariant(), Description = description };
-        DataExtensions.DataContext.CustomerParts.InsertOnSubmit(new CustomerPart { Customer = customer, Part = part });
+        var part = new Part { PartNumber = description.ToUpperInvariant(), Description = description, Price = price };
+        (context ?? DataExtensions.DataContext).CustomerParts.InsertOnSubmit(new CustomerPart { Customer = customer, Part = part });
         return part;
     }
 
@@ -96,12 +96,17 @@ public class DatabaseTests : IClassFixture<Database>
     public void A_customers_parts_are_only_its_own_by_description()
     {
         var customer = new Customer { Name = "Cask" };
-        Part mug = NewPart(customer, "Mug");
-        Part cap = NewPart(customer, "Cap");
-        NewPart(new Customer { Name = "Other" }, "Bowl");
-        DataExtensions.Save();
+        using (GarreLorIIIDataContext context = NewContext())
+        {
+            NewPart(customer, "Mug", 1.1, context);
+            NewPart(customer, "Cap", 0.35, context);
+            NewPart(new Customer { Name = "Other" }, "Bowl", 2.5, context);
+            context.SubmitChanges();
+        }
 
-        Assert.Equal(new[] { cap, mug }, DataExtensions.DataContext.Parts.GetByCustomer(customer));
+        var parts = DataExtensions.DataContext.Parts.GetByCustomer(customer);
+        Assert.Equal(new[] { "Cap", "Mug" }, parts.Select(p => p.Description));
+        Assert.Equal(new double?[] { 0.35, 1.1 }, parts.Select(p => p.Price));
     }
 
     [Fact]
