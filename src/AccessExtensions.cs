@@ -29,11 +29,9 @@ namespace DataAccess
         }
         public override string ToString()
         {
-            // Fills a missing StartTime with today's midnight so RunTime can read StartTime.Value
-            // without throwing; this changes the entity.
-            if (!this.StartTime.HasValue)
-                this.StartTime = DateTime.Now.Date;
-            return string.Format("({0}) {1} {2}", this.MachinePress != null ? this.MachinePress.MachineNumber : string.Empty, this.RunCount, this.RunTime);
+            // A missing StartTime is shown as today's midnight, without writing it to the entity.
+            TimeSpan runTime = this.StartTime.HasValue ? this.RunTime : (this.EndTime != null ? this.EndTime.Value : DateTime.Now) - DateTime.Now.Date;
+            return string.Format("({0}) {1} {2}", this.MachinePress != null ? this.MachinePress.MachineNumber : string.Empty, this.RunCount, runTime);
 
         }
     }

@@ -1742,10 +1742,9 @@ namespace DataAccess
 
         public void CalcPartsPerHour()
         {
-            // TargetCycleTime is an int, so 3600 / TargetCycleTime is integer division and
-            // truncates. A 7 second cycle gives 514, and with 4 parts per shot PartsPerHour is
-            // 2056. A zero TargetCycleTime throws DivideByZeroException; a null gives null.
-            var power = 3600 / TargetCycleTime;
+            // The division is done in double, so a 7 second cycle gives 514.29 shots, and with 4
+            // parts per shot PartsPerHour is 2057.14. Zero gives infinity; a null gives null.
+            double? power = 3600.0 / TargetCycleTime;
             PartsPerHour = (power * PartsPerShot);
         }
 

@@ -41,8 +41,8 @@ namespace DataAccess
 
         public override string ToString()
         {
-            // Customer and Part must both be set, or this throws.
-            return string.Format("({0}) {1} {2} {3}", WorkOrderId, Customer.Name, CustomerPO, Part.PartNumber);
+            // A Customer or Part not yet set shows as nothing.
+            return string.Format("({0}) {1} {2} {3}", WorkOrderId, Customer != null ? Customer.Name : string.Empty, CustomerPO, Part != null ? Part.PartNumber : string.Empty);
         }
     }
 }

@@ -94,11 +94,11 @@ public class CostingTests
     }
 
     [Fact]
-    public void PartsPerHour_truncates_the_shots_per_hour()
+    public void PartsPerHour_keeps_the_fraction_of_a_shot()
     {
         var part = new Part { TargetCycleTime = 7, PartsPerShot = 4 };
         part.CalcPartsPerHour();
-        Assert.Equal(2056, part.PartsPerHour);
+        Assert.Equal(14400.0 / 7, part.PartsPerHour.Value, 9);
     }
 
     [Fact]

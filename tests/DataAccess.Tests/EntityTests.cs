@@ -69,5 +69,9 @@ public class EntityTests
         Assert.Equal("Lid", new CustomerPart { Part = lid }.ToString());
         Assert.Equal(string.Empty, new CustomerPart().ToString());
         Assert.Equal("(P-7) 20 01:00:00", run.ToString());
+        Assert.Equal("(0)  PO-2 ", new WorkOrder { CustomerPO = "PO-2" }.ToString());
+        var unstarted = new MachineProduction { StartCount = 10, EndCount = 30 };
+        Assert.StartsWith("() 20 ", unstarted.ToString());
+        Assert.Null(unstarted.StartTime);
     }
 }
