@@ -1705,11 +1705,11 @@ namespace DataAccess
             double hourlyRate = PressOpCost.Value;
             // A zero PartsPerHour_AS gives infinity here, not an exception. A null PartsPerHour_AS
             // gives null.
-            var power = hourlyRate / PartsPerHour_AS;
-            // The && keeps PartsPerHour_AS.Value from being read when it is null, because power
-            // then has no value. OpCostPerPart is the hourly rate over the parts made in an hour,
-            // and falls back to 1 whenever PartsPerHour_AS is null or not above zero.
-            OpCostPerPart = power.HasValue && PartsPerHour_AS.Value > 0 ? power : 1;
+            var costPerPart = hourlyRate / PartsPerHour_AS;
+            // The && keeps PartsPerHour_AS.Value from being read when it is null, because
+            // costPerPart then has no value. OpCostPerPart is the hourly rate over the parts made
+            // in an hour, and falls back to 1 whenever PartsPerHour_AS is null or not above zero.
+            OpCostPerPart = costPerPart.HasValue && PartsPerHour_AS.Value > 0 ? costPerPart : 1;
         }
 
         public void CalcBoxesPerPallet()
@@ -1744,8 +1744,8 @@ namespace DataAccess
         {
             // The division is done in double, so a 7 second cycle gives 514.29 shots, and with 4
             // parts per shot PartsPerHour is 2057.14. Zero gives infinity; a null gives null.
-            double? power = 3600.0 / TargetCycleTime;
-            PartsPerHour = (power * PartsPerShot);
+            double? shotsPerHour = 3600.0 / TargetCycleTime;
+            PartsPerHour = shotsPerHour * PartsPerShot;
         }
 
         public void CalcNaturalResin()
@@ -1792,8 +1792,8 @@ namespace DataAccess
             // AverageCycleTime_AS is a double, so this division keeps fractions. Example: 8.0
             // seconds with 2 parts per shot gives 450 × 2 = 900. Zero gives infinity rather than
             // an exception, and SQL Server float columns cannot store infinity.
-            double? power = 3600 / AverageCycleTime_AS;
-            PartsPerHour_AS = power * PartsPerShot;
+            double? shotsPerHour = 3600 / AverageCycleTime_AS;
+            PartsPerHour_AS = shotsPerHour * PartsPerShot;
         }
 
         public void CalcTTLPackagingPiecePerPart()
@@ -1821,23 +1821,20 @@ namespace DataAccess
         {
             // PartsPerShot is an int, but the division is done in double. So 8 seconds over 2
             // parts is 4, and zero parts per shot gives infinity.
-            double? power = AverageCycleTime_AS / PartsPerShot;
-            LaborSecondPerPart = power;
+            LaborSecondPerPart = AverageCycleTime_AS / PartsPerShot;
         }
 
         public void CalcLaborTTLPerPart()
         {
             // Example: 4 seconds × .0042 = 0.0168. Run CalcLaborSecondPerPart first, since this
             // reads its stored result.
-            double? power = LaborSecondPerPart * .0042;
-            LaborTTLPerPart = power;
+            LaborTTLPerPart = LaborSecondPerPart * .0042;
         }
 
         public void CalcOverheadFactor()
         {
             // Example: 2 parts per shot gives 0.18. Zero gives infinity, and null gives null.
-            double? power = 0.36 / PartsPerShot;
-            OverheadFactor = power;
+            OverheadFactor = 0.36 / PartsPerShot;
         }
 
         public void CalcCostStartPress()
@@ -1858,8 +1855,8 @@ namespace DataAccess
         {
             // Example: a CostStartPress of 75 adds 0.075 per part. Run CalcCostStartPress and
             // CalcTTLPrePartMaterialPackagingLabor first.
-            double? power = CostStartPress / 1000;
-            TTLCostPartAverage = power + TTLPrePartMaterialPackagingLabor;
+            double? startupCostPerPart = CostStartPress / 1000;
+            TTLCostPartAverage = startupCostPerPart + TTLPrePartMaterialPackagingLabor;
         }
 
         public void CalcTTLCostRunTarget()
